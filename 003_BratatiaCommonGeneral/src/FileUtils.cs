@@ -1,0 +1,72 @@
+using System;
+using System.IO;
+
+namespace Bratatia.Common.General
+{
+    public static class FileUtils
+    {
+        public static void DeletePath(string path)
+        {
+            if (Directory.Exists(path))
+            {
+                Directory.Delete(path, true);
+                return;
+            }
+            if (File.Exists(path))
+            {
+                File.Delete(path);
+            }
+        }
+
+        public static void CopyPath(string sourcePath, string destPath)
+        {
+            if (!Directory.Exists(destPath))
+            {
+                Directory.CreateDirectory(destPath);
+            }
+
+            FileInfo fileInfo = new FileInfo(sourcePath);
+            if (fileInfo.Exists)
+            {
+                fileInfo.CopyTo(destPath);
+                return;
+            }
+
+            var dirInfo = new DirectoryInfo(sourcePath);
+            if (!dirInfo.Exists)
+            {
+                throw new DirectoryNotFoundException(
+                    "Source file or directory does not exist or could not be found: " + sourcePath);
+            }
+
+            FileInfo[] files = dirInfo.GetFiles();
+            foreach (FileInfo file in files)
+            {
+                string tempPath = Path.Combine(destPath, file.Name);
+                file.CopyTo(tempPath, false);
+            }
+
+            DirectoryInfo[] dirs = dirInfo.GetDirectories();
+            foreach (DirectoryInfo subdir in dirs)
+            {
+                string tempPath = Path.Combine(destPath, subdir.Name);
+                CopyPath(subdir.FullName, tempPath);
+            }
+        }
+
+        public static string CreateTempDirectory(string directorySuffix)
+        {
+            string path;
+            var tempPath = Path.Combine(Path.GetTempPath(), directorySuffix);
+
+            do
+            {
+                path = tempPath + Path.GetRandomFileName();
+            } while (File.Exists(path) || Directory.Exists(path));
+
+            Directory.CreateDirectory(path);
+
+            return path;
+        }
+    }
+}

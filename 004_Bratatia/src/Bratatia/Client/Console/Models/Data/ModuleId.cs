@@ -1,0 +1,52 @@
+namespace Bratatia.Client.Console.Models.Data
+{
+    /// <summary>
+    /// These are fixed numeric ids with gaps, so keep the values unchanged. PMD_SMODULE_LAST is 48,
+    /// lower than every other member.
+    /// </summary>
+    public enum ModuleId
+    {
+        DLLSEC = 257,
+        D02 = 260,
+        DEP = 261,
+        H01 = 262,
+        K01 = 263,
+        R02 = 264,
+        T02 = 266,
+        EXEPROT = 269,
+        MEDIA_CTRL = 271,
+        S01 = 276,
+        R01 = 277,
+        UASLR = 278,
+        FontProt = 283,
+        DllProt = 284,
+        B01 = 286,
+        ShellLinkModule = 291,
+        URI = 292,
+        WildFire = 294,
+        P01 = 295,
+        P02 = 296,
+        H02 = 297,
+        WildFirePostDetection = 298,
+        WildFirePostUnknownDetection = 300,
+        WildFireUnknown = 301,
+        CPL = 304,
+        J01 = 305,
+        SysExit = 306,
+        HashControl = 309,
+        HashControlPostDetection = 310,
+        LocalAnalysis = 311,
+        WildFireGrayware = 312,
+        WildfireGraywarePostDetection = 313,
+        AntiLPE = 314,
+        A01 = 315,
+        C01 = 319,
+        Ransom = 320,
+        ApcGuard = 322,
+        Mimikatz = 326,
+        DSE = 327,
+        SignerControl = 329,
+        MBR = 332,
+        PMD_SMODULE_LAST = 48,
+    }
+}

@@ -1,0 +1,15 @@
+using System.Windows.Controls;
+
+namespace Bratatia.Client.Console.View
+{
+    public partial class ScanControl : UserControl
+    {
+        /// <summary>
+        /// There is no code-behind logic, and content and bindings come from the XAML.
+        /// </summary>
+        public ScanControl()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -28,7 +28,7 @@ namespace Bratatia.Common.General
             FileInfo fileInfo = new FileInfo(sourcePath);
             if (fileInfo.Exists)
             {
-                fileInfo.CopyTo(destPath);
+                fileInfo.CopyTo(Path.Combine(destPath, fileInfo.Name));
                 return;
             }
 

@@ -19,5 +19,6 @@ namespace Bratatia.Common.Logging
         Content,
         Publishers,
         Hashes,
+        Security,
     }
 }

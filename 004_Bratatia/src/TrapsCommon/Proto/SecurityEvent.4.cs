@@ -9,7 +9,6 @@ using pbr = global::Google.Protobuf.Reflection;
 namespace TrapsCommon.Proto {
   public sealed partial class SecurityEvent : pb::IMessage<SecurityEvent>
       , pb::IBufferMessage {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static partial class Types {
       public sealed partial class C01Details : pb::IMessage<C01Details>
           , pb::IBufferMessage {
@@ -294,7 +293,7 @@ namespace TrapsCommon.Proto {
             Blocked = input.ReadBool();
             break;
           }
-          case 72: {
+          case 64: {
             PostDetected = input.ReadBool();
             break;
           }

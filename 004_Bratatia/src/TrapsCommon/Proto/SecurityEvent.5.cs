@@ -10,9 +10,7 @@ namespace TrapsCommon.Proto {
 
   #region Messages
   public sealed partial class SecurityEvent : pb::IMessage<SecurityEvent> {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static partial class Types {
       public sealed partial class Process : pb::IMessage<Process>, pb::IBufferMessage {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -761,10 +761,6 @@ namespace TrapsCommon.Proto {
 
       public sealed partial class FullDynamicAnalysis : pb::IMessage<FullDynamicAnalysis>, pb::IBufferMessage {
         private pb::UnknownFieldSet _unknownFields;
-        /// <summary>Field number for the "causality_id" field.</summary>
-        public const int CausalityIdFieldNumber = 1;
-        /// <summary>Field number for the "facts" field.</summary>
-        public const int FactsFieldNumber = 2;
         /// <summary>
         /// This returns the shared, stateless parser. It is used as the element parser by any codec
         /// that reads FullDynamicAnalysis.

@@ -383,7 +383,7 @@ namespace TrapsCommon.Proto {
     /// AgentLocationUnknown is both the default and the value treated as unset by writing, hashing
     /// and merging.
     /// </summary>
-    private global::TrapsCommon.Proto.AgentLocation agentLocation_ = global::TrapsCommon.Proto.AgentLocation.AgentLocationUnknown;
+    private global::TrapsCommon.Proto.AgentLocation agentLocation_ = global::TrapsCommon.Proto.AgentLocation.Unknown;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::TrapsCommon.Proto.AgentLocation AgentLocation {
@@ -801,7 +801,7 @@ namespace TrapsCommon.Proto {
       if (LiveTerminalEnabled != false) hash ^= LiveTerminalEnabled.GetHashCode();
       if (ScriptExecutionEnabled != false) hash ^= ScriptExecutionEnabled.GetHashCode();
       if (FileRetrievalEnabled != false) hash ^= FileRetrievalEnabled.GetHashCode();
-      if (AgentLocation != global::TrapsCommon.Proto.AgentLocation.AgentLocationUnknown) hash ^= AgentLocation.GetHashCode();
+      if (AgentLocation != global::TrapsCommon.Proto.AgentLocation.Unknown) hash ^= AgentLocation.GetHashCode();
       if (FileSearchEnabled != false) hash ^= FileSearchEnabled.GetHashCode();
       if (linuxKernelVersion_ != null) hash ^= LinuxKernelVersion.GetHashCode();
       if (clusterName_ != null) hash ^= ClusterName.GetHashCode();
@@ -935,7 +935,7 @@ namespace TrapsCommon.Proto {
         output.WriteRawTag(160, 1);
         output.WriteBool(FileRetrievalEnabled);
       }
-      if (AgentLocation != global::TrapsCommon.Proto.AgentLocation.AgentLocationUnknown) {
+      if (AgentLocation != global::TrapsCommon.Proto.AgentLocation.Unknown) {
         output.WriteRawTag(168, 1);
         output.WriteEnum((int) AgentLocation);
       }
@@ -1099,7 +1099,7 @@ namespace TrapsCommon.Proto {
       if (FileRetrievalEnabled != false) {
         size += 2 + 1;
       }
-      if (AgentLocation != global::TrapsCommon.Proto.AgentLocation.AgentLocationUnknown) {
+      if (AgentLocation != global::TrapsCommon.Proto.AgentLocation.Unknown) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) AgentLocation);
       }
       if (FileSearchEnabled != false) {
@@ -1275,7 +1275,7 @@ namespace TrapsCommon.Proto {
       }
       // AgentLocationUnknown is the default and is treated as unset. Merging cannot reset a known
       // location back to Unknown.
-      if (other.AgentLocation != global::TrapsCommon.Proto.AgentLocation.AgentLocationUnknown) {
+      if (other.AgentLocation != global::TrapsCommon.Proto.AgentLocation.Unknown) {
         AgentLocation = other.AgentLocation;
       }
       // Only true is merged. FileSearchEnabled cannot be switched off by merging.

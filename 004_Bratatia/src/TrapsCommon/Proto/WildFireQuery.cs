@@ -95,7 +95,7 @@ namespace TrapsCommon.Proto {
     }
 
     public const int FileTypeFieldNumber = 4;
-    private global::TrapsCommon.Proto.ExecutableFileTypes fileType_ = global::TrapsCommon.Proto.ExecutableFileTypes.NotParsed;
+    private global::TrapsCommon.Proto.ExecutableFileTypes fileType_ = global::TrapsCommon.Proto.ExecutableFileTypes.KInvalid;
     public global::TrapsCommon.Proto.ExecutableFileTypes FileType {
       get { return fileType_; }
       set {
@@ -164,7 +164,7 @@ namespace TrapsCommon.Proto {
       if (Hash.Length != 0) hash ^= Hash.GetHashCode();
       if (Pid != 0) hash ^= Pid.GetHashCode();
       if (Path.Length != 0) hash ^= Path.GetHashCode();
-      if (FileType != global::TrapsCommon.Proto.ExecutableFileTypes.NotParsed) hash ^= FileType.GetHashCode();
+      if (FileType != global::TrapsCommon.Proto.ExecutableFileTypes.KInvalid) hash ^= FileType.GetHashCode();
       if (FileSize != 0UL) hash ^= FileSize.GetHashCode();
       if (ContainerHash.Length != 0) hash ^= ContainerHash.GetHashCode();
       if (Source != global::TrapsCommon.Proto.WildFireQuery.Types.Source.KUnknown) hash ^= Source.GetHashCode();
@@ -198,7 +198,7 @@ namespace TrapsCommon.Proto {
         output.WriteRawTag(26);
         output.WriteString(Path);
       }
-      if (FileType != global::TrapsCommon.Proto.ExecutableFileTypes.NotParsed) {
+      if (FileType != global::TrapsCommon.Proto.ExecutableFileTypes.KInvalid) {
         output.WriteRawTag(32);
         output.WriteEnum((int) FileType);
       }
@@ -235,7 +235,7 @@ namespace TrapsCommon.Proto {
       if (Path.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Path);
       }
-      if (FileType != global::TrapsCommon.Proto.ExecutableFileTypes.NotParsed) {
+      if (FileType != global::TrapsCommon.Proto.ExecutableFileTypes.KInvalid) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) FileType);
       }
       if (FileSize != 0UL) {
@@ -268,7 +268,7 @@ namespace TrapsCommon.Proto {
       if (other.Path.Length != 0) {
         Path = other.Path;
       }
-      if (other.FileType != global::TrapsCommon.Proto.ExecutableFileTypes.NotParsed) {
+      if (other.FileType != global::TrapsCommon.Proto.ExecutableFileTypes.KInvalid) {
         FileType = other.FileType;
       }
       if (other.FileSize != 0UL) {

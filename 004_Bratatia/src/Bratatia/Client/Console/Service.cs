@@ -1,9 +1,12 @@
+using AgentRpc;
 using Bratatia.Client.Console.Ipc.Client;
 using Bratatia.Client.Console.Ipc.Protobuf;
+using Bratatia.Client.Console.Ipc.Server;
 using Bratatia.Client.Console.Models.Data;
 using Bratatia.Client.Console.Utils;
 using DlpCommon;
 using FunctionEnumsRpc;
+using Google.Protobuf;
 using Google.Protobuf.WellKnownTypes;
 using NLog;
 using StatusRpc;
@@ -14,7 +17,7 @@ using User = TrapsCommon.Proto.User;
 
 namespace Bratatia.Client.Console
 {
-    public class Service : IDisposable
+    public class Service : IDisposable, IServerCallbacks
     {
         /// <summary>
         /// Default call timeout in ms when GrpcTimeOutMsec is missing or not a valid unsigned
@@ -51,6 +54,7 @@ namespace Bratatia.Client.Console
         public event EventHandler OnHeartbeatEnded = delegate { };
 
         private IClient _client;
+        private ConsoleIpcGrpcServer _server;
         private ConnectionState _connectionState;
         private ProtectionState _protectionState;
         private IsolationState _isolationState;
@@ -80,6 +84,17 @@ namespace Bratatia.Client.Console
             _last_low_freq_status_update_time = DateTime.Now;
 
             _client = new ServiceIpcGrpcClient();
+            _server = new ConsoleIpcGrpcServer();
+            _server.SetCallbacks(this);
+            try
+            {
+                _server.Start();
+            }
+            catch (Exception e)
+            {
+                // Without the server no agent pushes arrive; polling still keeps the state.
+                Log.Error(e);
+            }
             _connectionWorker = new MonitoredBackgroundWorker(_connectionUpdateSeconds, ServiceStatusTest);
         }
 
@@ -109,6 +124,12 @@ namespace Bratatia.Client.Console
                 {
                     _client.Dispose();
                     _client = null;
+                }
+
+                if (_server != null)
+                {
+                    _server.Dispose();
+                    _server = null;
                 }
             }
             _disposed = true;
@@ -751,6 +772,75 @@ namespace Bratatia.Client.Console
 
             OnDisconnected(null, EventArgs.Empty);
         }
+
+        #region Server callbacks
+
+        /// <summary>
+        /// An empty message may arrive as no bytes at all.
+        /// </summary>
+        private static T Parse<T>(byte[] request) where T : IMessage<T>, new()
+        {
+            return Serializer.Deserialize<T>(request ?? new byte[0]);
+        }
+
+        public byte[] ShowPreventionCallback(byte[] request)
+        {
+            OnShowPrevention(this, Modifier.FromProtobuf(Parse<PreventionRequest>(request)));
+            return Serializer.Serialize(new PreventionReply());
+        }
+
+        public byte[] ShowPopupCallback(byte[] request)
+        {
+            OnShowPopup(this, Modifier.FromProtobuf(Parse<PopupRequest>(request)));
+            return Serializer.Serialize(new PopupReply());
+        }
+
+        public byte[] UpdateConnectionStateCallback(byte[] request)
+        {
+            Connection = Modifier.FromProtobuf(Parse<UpdateConnectionStateRequest>(request));
+            return Serializer.Serialize(new UpdateConnectionStateReply());
+        }
+
+        public byte[] UpdateProtectionStateCallback(byte[] request)
+        {
+            Protection = Modifier.FromProtobuf(Parse<UpdateProtectionStateRequest>(request));
+            return Serializer.Serialize(new UpdateProtectionStateReply());
+        }
+
+        public byte[] UpdateIsolationStateCallback(byte[] request)
+        {
+            Isolation = Modifier.FromProtobuf(Parse<UpdateIsolationStateRequest>(request));
+            return Serializer.Serialize(new UpdateIsolationStateReply());
+        }
+
+        public byte[] UpdateLastCheckinTimeCallback(byte[] request)
+        {
+            CheckinTime = Modifier.FromProtobuf(Parse<UpdateLastCheckinTimeRequest>(request));
+            return Serializer.Serialize(new UpdateLastCheckinTimeReply());
+        }
+
+        public byte[] UpdateUserAlertSettingsCallback(byte[] request)
+        {
+            var settings = Modifier.FromProtobuf(Parse<UpdateUserAlertSettingsRequest>(request));
+            Log.Info("UpdateUserAlertSettings: PreventionTitle:{0}, ProtectionTitle:{1}, RestrictionTitle:{2}, CustomUserMessage:{3}.",
+                settings.PreventionTitle, settings.ProtectionTitle, settings.RestrictionTitle, settings.CustomUserMessage);
+            return Serializer.Serialize(new UpdateUserAlertSettingsReply());
+        }
+
+        public byte[] UpdateUserVisibilitySettingsCallback(byte[] request)
+        {
+            UserVisibility = Modifier.FromProtobuf(Parse<UpdateUserVisibilitySettingsRequest>(request));
+            return Serializer.Serialize(new UpdateUserVisibilitySettingsReply());
+        }
+
+        public byte[] HeartbeatEndedCallback(byte[] request)
+        {
+            Parse<HeartbeatEndedRequest>(request);
+            OnHeartbeatEnded(this, EventArgs.Empty);
+            return Serializer.Serialize(new HeartbeatEndedReply());
+        }
+
+        #endregion Server callbacks
 
         public bool DisableCortexLogo()
         {

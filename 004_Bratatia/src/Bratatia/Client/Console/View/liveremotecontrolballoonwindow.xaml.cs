@@ -3,7 +3,6 @@ namespace Bratatia.Client.Console.View
     using Bratatia.Client.Console.Utils;
     using Bratatia.Client.Console.ViewModel;
     using Bratatia.Common.General;
-    using Bratatia.Common.Utils;
     using System;
     using System.Windows;
     using System.Windows.Media.Animation;

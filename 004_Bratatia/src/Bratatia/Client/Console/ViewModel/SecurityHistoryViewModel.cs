@@ -18,7 +18,6 @@ using System.Windows.Threading;
 using Bratatia.Common.General;
 using Bratatia.Common.CyStatus;
 using Bratatia.Client.Console.Localization;
-using Bratatia.Client.Console.Models.EPM.Entities;
 using System.Security.Principal;
 
 namespace Bratatia.Client.Console.ViewModel
@@ -227,7 +226,7 @@ namespace Bratatia.Client.Console.ViewModel
         {
             // For this component, only a terminated target process counts as Prevent. For all
             // other components, any of terminated, blocked or quarantined counts as Prevent.
-            if ((BratatiaComponent)securityEvent.Component == BratatiaComponent.WIC)
+            if ((BratatiaComponent)securityEvent.Component == BratatiaComponent.COMPONENT_WILDFIRE)
             {
                 if (securityEvent.TargetProcess == null)
                 {
@@ -264,9 +263,9 @@ namespace Bratatia.Client.Console.ViewModel
 
         private readonly List<uint> antiMalwareStatuses = new List<uint>
         {
-            Convert.ToUInt32(CyStatus.MalwareLo),
-            Convert.ToUInt32(CyStatus.MalwareHi),
-            Convert.ToUInt32(CyStatus.MalwareMalicious)
+            Convert.ToUInt32(CyStatus.CYSTATUS_LOCAL_ANALYSIS),
+            Convert.ToUInt32(CyStatus.CYSTATUS_HASH_CONTROL),
+            Convert.ToUInt32(CyStatus.CYSTATUS_WILDFIRE_MALWARE)
         };
 
         private string GetDetails(SecurityEvent item)

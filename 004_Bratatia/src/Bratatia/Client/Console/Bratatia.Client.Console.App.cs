@@ -306,7 +306,7 @@ namespace Bratatia.Client.Console
                     {
                         string jobId = commandArgs[1];
                         string initiatedBy = commandArgs[2];
-                        this._gui.ShowLiveRemoteControlPermissionRequestWindow(jobId, initiatedBy);
+                        this._gui.ShowLiveRemoteControlPermissionRequestWindow(initiatedBy, jobId);
                         shouldCloseApplication = false;
                     }
                     else

@@ -229,7 +229,7 @@ namespace Bratatia.Client.Console.View
                                                                     persistent_cmd,
                                                                     error,
                                                                     _service,
-                                                                    isPersistent: true);
+                                                                    persistent: true);
                         var handle = EnsureHandle(_popupWindow);
                         Log.Info("Successfully retrieved persistent popup window handle");
 

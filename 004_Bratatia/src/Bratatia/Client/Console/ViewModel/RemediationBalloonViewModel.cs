@@ -52,11 +52,11 @@ namespace Bratatia.Client.Console.ViewModel
             _service = service;
             // Requires a non-null service, since it is dereferenced here.
             DisableCortexLogo = _service.DisableCortexLogo();
-            // For a failed quarantine the reason comes from the status mapping, and any other
+            // For a refused quarantine the reason comes from the status mapping, and any other
             // status throws KeyNotFoundException; other modes show the caller's error text. This
             // reads the base class's _remediation_mode, so the base constructor must set it from
             // mode first.
-            _error = (_remediation_mode == RemediationMode.QuarantineFailed) ?
+            _error = (_remediation_mode == RemediationMode.QuarantineNotSupported) ?
                 _errorMapping[status] : error;
             // Network-traffic balloons hide the "more info" element; all other modes show it.
             if (mode == RemediationMode.NetworkTrafficDisabled || mode == RemediationMode.NetworkTrafficEnabled || mode == RemediationMode.NetworkTrafficBlocked)

@@ -86,7 +86,8 @@ namespace Bratatia.Agent.Stub
 
         /// <summary>
         /// Logs the call and answers it from the state file: the entry named after the function holds
-        /// its reply message; no entry (or an unknown function) is a failed call.
+        /// its reply message; no entry (or an unknown function) is a failed call. StatusRpc names the
+        /// messages after the function (GetConnectionState: GetConnectionStateReply), but for one request.
         /// </summary>
         private static uint Answer(uint function, byte[] request, out byte[] reply)
         {
@@ -94,7 +95,10 @@ namespace Bratatia.Agent.Stub
             var name = System.Enum.IsDefined(typeof(StatusFunctionEnum), (int)function)
                 ? ((StatusFunctionEnum)function).ToString()
                 : function.ToString();
-            var requestType = Find(StatusRpcReflection.Descriptor, name + "Request");
+            var requestName = function == (uint)StatusFunctionEnum.SetDlpUserInteractionResponse
+                ? "SetDlpUserInteractionInputRequest"
+                : name + "Request";
+            var requestType = Find(StatusRpcReflection.Descriptor, requestName);
             File.AppendAllText(_logFile, name + " " + ToJson(requestType, request) + Environment.NewLine);
 
             var state = Parser.Parse<Struct>(File.ReadAllText(_stateFile));

@@ -3,8 +3,9 @@
 // reply message) and sends one agent call (push) to the console's server.
 //   serve STATEFILE LOGFILE   listens on BRATATIA_AGENT_PORT (default 47201) until stdin ends
 //   push FUNCTION JSON        sends to BRATATIA_CONSOLE_PORT (default 47202) and prints the reply
+//                             (JSON; "no reply" when the console has none for that function)
 // Wire format, loopback TCP, one connection per call: request = uint32 LE function, uint32 LE length,
-// payload; reply = uint32 LE status (0 = ok), uint32 LE length, payload.
+// payload; reply = uint32 LE status (0 = ok; from the console 1 = no reply), uint32 LE length, payload.
 using System;
 using System.IO;
 using System.Linq;
@@ -24,6 +25,7 @@ namespace Bratatia.Agent.Stub
     {
         private const uint StatusOk = 0;
         private const uint StatusNotInState = 1;
+        private const uint StatusNoReply = 1;
 
         private static readonly TypeRegistry Registry =
             TypeRegistry.FromFiles(StatusRpcReflection.Descriptor, AgentRpcReflection.Descriptor);
@@ -170,13 +172,18 @@ namespace Bratatia.Agent.Stub
                     var reader = new BinaryReader(stream);
                     var status = reader.ReadUInt32();
                     var reply = reader.ReadBytes((int)reader.ReadUInt32());
+                    if (status == StatusNoReply)
+                    {
+                        Console.WriteLine("no reply");
+                        return 0;
+                    }
                     if (status != StatusOk)
                     {
                         Console.WriteLine("status " + status);
                         return 3;
                     }
                     var replyType = Find(AgentRpcReflection.Descriptor, name + "Reply");
-                    Console.WriteLine(reply.Length == 0 ? "no reply" : ToJson(replyType, reply));
+                    Console.WriteLine(ToJson(replyType, reply));
                     return 0;
                 }
             }

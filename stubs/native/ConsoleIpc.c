@@ -3,7 +3,8 @@
      request: uint32 LE function, uint32 LE payload length, payload bytes
      reply:   uint32 LE status (0 = ok), uint32 LE payload length, payload bytes
    ClientCall sends status calls to the agent on BRATATIA_AGENT_PORT (default 47201);
-   StartServer takes agent pushes on BRATATIA_CONSOLE_PORT (default 47202). */
+   StartServer takes agent pushes on BRATATIA_CONSOLE_PORT (default 47202); a push the console's
+   callback leaves without a response (an unsupported function) is answered with status 1. */
 #include <arpa/inet.h>
 #include <errno.h>
 #include <poll.h>
@@ -162,7 +163,8 @@ void RegisterCallbacks(callback_fn callback, free_fn memory_free)
     g_free = memory_free;
 }
 
-/* Answers each push with status 0 and the callback's response, then frees that response. */
+/* Answers each push with status 0 and the callback's response (status 1 when it gave none), then
+   frees that response. */
 static void *serve(void *unused)
 {
     for (;;)
@@ -178,7 +180,7 @@ static void *serve(void *unused)
         if (read_message(fd, &command, &request, &size, -1) == 0)
         {
             g_callback(command, request, size, &response, &response_size);
-            write_message(fd, 0, response, response ? response_size : 0, -1);
+            write_message(fd, response ? 0 : 1, response, response ? response_size : 0, -1);
             g_free(response);
         }
         free(request);

@@ -18,8 +18,24 @@ namespace Bratatia.Client.Console.Models.Data
                 {
                     Name = Environment.UserName,
                     Os = OsTypeEnum.Windows,
-                    Sid = WindowsIdentity.GetCurrent().User.ToString()
+                    Sid = CurrentSid()
                 };
+            }
+        }
+
+        /// <summary>
+        /// The process's Windows security identifier; null where the runtime has none (Mono on
+        /// Linux), so the user is still described by name.
+        /// </summary>
+        private static String CurrentSid()
+        {
+            try
+            {
+                return WindowsIdentity.GetCurrent().User.ToString();
+            }
+            catch (NotImplementedException)
+            {
+                return null;
             }
         }
 

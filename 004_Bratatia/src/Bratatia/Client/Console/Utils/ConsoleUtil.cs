@@ -329,7 +329,7 @@ namespace Bratatia.Client.Console.Utils
         /// This array is indexed by ScanMessageType, so its order must match the enum values
         /// starting from ScanCommand.
         /// </summary>
-        private static string[] commandString = { @"/ConsoleCommand/Scan", @"/ConsoleCommand/AbortScan" };
+        private static string[] commandString = { @"/ConsoleCommand/Scan/ScanList", @"/ConsoleCommand/AbortScan" };
         private static NotHandledMessage NotHandled = new NotHandledMessage();
 
         private class NotHandledMessage : IScanMessage
@@ -372,7 +372,7 @@ namespace Bratatia.Client.Console.Utils
                     {
                         handled = true;
                         // The matched element itself is passed in, so the message reads its
-                        // children, e.g. the Scan node.
+                        // children, e.g. the Target items of the ScanList node.
                         message = CreateScanMessageInternal(type, node);
                     }
 
@@ -537,9 +537,6 @@ namespace Bratatia.Client.Console.Utils
         {
             try
             {
-                // Despite its name, the parameter gets the Scan node from the factory, so its
-                // children are iterated here. By the format above, those children are ScanList,
-                // not Target.
                 foreach (XmlNode node in ScanList.ChildNodes)
                 {
                     if (!node.Name.Equals("Target"))

@@ -37,7 +37,7 @@ namespace Bratatia.Tests
                 + "{'preventionId': '6f1c9a3e-2b4d-4e5f-8a7b-9c0d1e2f3a4b', 'time': '2024-05-06T07:08:09Z', 'moduleId': 294, 'blocked': true, 'preventionAction': 81,"
                 + " 'sourceProcess': {'id': 42, 'fileIndex': 1, 'commandLine': 'b.exe /x', 'terminated': 1}, 'targetProcess': {'id': 43, 'fileIndex': 0},"
                 + " 'files': [{'name': 'a.exe', 'path': 'C:/a.exe', 'size': 12}, {'name': 'b.exe', 'path': 'C:/b.exe', 'sha256': 'bb', 'signers': ['Signer']}],"
-                + " 'remoteActorDetails': {'cid': 'c-1', 'endpointIp': '10.0.0.1', 'endpointPort': 445, 'pipeName': 'pipe'}, 'user': {'name': 'alice'}},"
+                + " 'remoteActorDetails': {'cid': 'c-1', 'endpointIp': '127.0.0.1', 'endpointPort': 445, 'pipeName': 'pipe'}, 'user': {'name': 'alice'}},"
                 + "{'preventionId': 'p-2', 'moduleId': 20, 'sourceProcess': {'id': 7, 'fileIndex': 5}}]}}";
             using (var agent = new AgentStub(events))
             using (var service = new Service())
@@ -55,7 +55,7 @@ namespace Bratatia.Tests
                 Assert.True(first.SourceProcess.Terminated);
                 Assert.Equal("a.exe", first.TargetProcess.Name);
                 Assert.Equal(12ul, first.Files[0].Size);
-                Assert.Equal("c-1 10.0.0.1 445 pipe", $"{first.RemoteActor.CausalityId} {first.RemoteActor.Ip} {first.RemoteActor.Port} {first.RemoteActor.PipeName}");
+                Assert.Equal("c-1 127.0.0.1 445 pipe", $"{first.RemoteActor.CausalityId} {first.RemoteActor.Ip} {first.RemoteActor.Port} {first.RemoteActor.PipeName}");
                 Assert.Equal("alice", first.User.Name);
                 Assert.Equal(Guid.Empty, second.PreventionId);
                 Assert.Equal(BratatiaComponent.COMPONENT_EPM_S01, second.Component);

@@ -48,7 +48,7 @@ namespace Bratatia.Tests
                 Sha256 = "abc",
                 User = new User { Name = "alice", Sid = "S-1-5-21", Uid = 0 },
                 SourceProcess = new SecurityEvent.Types.Process { Id = 42, CommandLine = "a.exe /x", Terminated = 1, StopTime = 7ul },
-                RemoteActorDetails = new SecurityEvent.Types.RemoteActorDetails { ActorType = 2, User = new User { Name = "bob" }, EndpointIp = "10.0.0.1" },
+                RemoteActorDetails = new SecurityEvent.Types.RemoteActorDetails { ActorType = 2, User = new User { Name = "bob" }, EndpointIp = "127.0.0.1" },
                 RuleId = "",
                 VerdictScore = 0u,
                 IsCausalityCardable = false,

@@ -120,11 +120,6 @@ namespace Bratatia.Tests
     /// </summary>
     public class UiJobTests
     {
-        private static object CallInternal(string type, string method, object argument)
-        {
-            return typeof(Service).Assembly.GetType("Bratatia.Client.Console.Utils." + type, true).GetMethod(method).Invoke(null, new[] { argument });
-        }
-
         [Fact]
         public void OnlyOneInstanceHoldsTheMutexUntilReleased()
         {
@@ -163,7 +158,7 @@ namespace Bratatia.Tests
         [Fact]
         public void OnlyTheTwoPersistentCommandsArePersistent()
         {
-            Func<string, bool> persistent = command => (bool)CallInternal("PersistentMessageUtils", "IsPersistentMsgCommand", command);
+            Func<string, bool> persistent = PersistentMessageUtils.IsPersistentMsgCommand;
 
             Assert.True(persistent("persistent-start"));
             Assert.True(persistent("persistent-stop"));
@@ -176,7 +171,7 @@ namespace Bratatia.Tests
             foreach (RemediationMode mode in Enum.GetValues(typeof(RemediationMode)))
             {
                 var expected = Regex.IsMatch(mode.ToString(), "^(Quarantine|Restore|Delete)");
-                Assert.True(expected == (bool)CallInternal("RemediationModeMethods", "IsQuarantine", mode), mode.ToString());
+                Assert.True(expected == mode.IsQuarantine(), mode.ToString());
             }
         }
     }

@@ -12,6 +12,8 @@ namespace Bratatia.Client.Console.Utils
         private const int DwData_CommandArgs = 256;
         private static readonly Logger Log = LogManager.GetCurrentClassLogger();
         private static readonly String ConsoleWindowName = "Cortex XDR";
+        // MainWindow takes this title instead when the neutral branding is set.
+        private static readonly String NeutralConsoleWindowName = "Endpoint Protection";
 
         public static readonly String PersistentPopupTitle = "Persistent Popup";
         public static readonly String DlpPopupTitle = "DLP Popup";
@@ -165,8 +167,12 @@ namespace Bratatia.Client.Console.Utils
                 }
                 else
                 {
-                    Log.Info("Regular mode - sending message to '{0}'", ConsoleWindowName);
+                    Log.Info("Regular mode - sending message to '{0}' or '{1}'", ConsoleWindowName, NeutralConsoleWindowName);
                     handle = User32.FindWindow(null, ConsoleWindowName);
+                    if (handle == IntPtr.Zero)
+                    {
+                        handle = User32.FindWindow(null, NeutralConsoleWindowName);
+                    }
                 }
 
                 if (handle != IntPtr.Zero)

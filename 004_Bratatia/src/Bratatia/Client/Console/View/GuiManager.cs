@@ -551,8 +551,8 @@ namespace Bratatia.Client.Console.View
         }
 
         /// <summary>
-        /// Holds the ids of the one notification awaiting an answer. A newer call overwrites it
-        /// even when its window is dropped, so the reply goes out with the newest ids.
+        /// Holds the ids of the one notification awaiting an answer. They are stored only when its
+        /// window is shown, so a dropped request leaves the shown one's ids in place.
         /// </summary>
         private ActivePopupContext _activePopup;
 
@@ -561,17 +561,15 @@ namespace Bratatia.Client.Console.View
         /// </summary>
         public void ShowNotificationPopupWindow(string correlationId, string popupType, string popupSubtype, NotificationPopupViewModel viewModel)
         {
-            _activePopup = new ActivePopupContext
+            ShowNotificationPopup(viewModel, new ActivePopupContext
             {
                 CorrelationId = correlationId ?? string.Empty,
                 PopupType = popupType ?? string.Empty,
                 PopupSubtype = popupSubtype ?? string.Empty
-            };
-
-            ShowNotificationPopup(viewModel);
+            });
         }
 
-        private void ShowNotificationPopup(NotificationPopupViewModel viewModel)
+        private void ShowNotificationPopup(NotificationPopupViewModel viewModel, ActivePopupContext popupContext)
         {
             if (_notificationPopupWindow == null)
             {
@@ -582,6 +580,7 @@ namespace Bratatia.Client.Console.View
                     Log.Info("Successfully retrieved notification popup window handle");
                     OnMainWindowInitialized(this, new WindowInitializedArgs { Handle = HwndSource.FromHwnd((IntPtr)handle) });
                     _notificationPopupWindow.Show();
+                    _activePopup = popupContext;
                 }
                 catch (Exception e)
                 {

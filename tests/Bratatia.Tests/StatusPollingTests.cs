@@ -1,7 +1,9 @@
 using System;
+using System.Threading;
 using System.Threading.Tasks;
 using Bratatia.Client.Console;
 using Bratatia.Client.Console.Models.Data;
+using Bratatia.Client.Console.Utils;
 using Xunit;
 
 namespace Bratatia.Tests
@@ -79,7 +81,22 @@ namespace Bratatia.Tests
                 Assert.True(connection.IsCompleted);
                 Assert.Null(service.Protection);
                 Assert.Null(service.CheckinTime);
+                // States without a server name, as while disconnected, compare.
+                Assert.Equal(new ConnectionState(), new ConnectionState());
             }
+        }
+
+        /// <summary>The worker behind the polling sleeps a second between runs, even at a period of one.</summary>
+        [Fact]
+        public void PollingWorkerWaitsItsPeriodBetweenRuns()
+        {
+            SynchronizationContext.SetSynchronizationContext(null);
+            int runs = 0;
+            using (new MonitoredBackgroundWorker(1, () => Interlocked.Increment(ref runs)))
+            {
+                Thread.Sleep(2500);
+            }
+            Assert.InRange(runs, 2, 4);
         }
     }
 }

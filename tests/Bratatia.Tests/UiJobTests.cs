@@ -84,10 +84,12 @@ namespace Bratatia.Tests
             Assert.Equal("Unknown", new LocalDateTime().ToString());
 
             var day = new DateTime(2024, 5, 6, 7, 0, 0);
-            var times = new[] { new LocalDateTime(day), new LocalDateTime(), new LocalDateTime(day.AddHours(2)), new LocalDateTime(day.AddHours(1)) };
+            var times = new[] { new LocalDateTime(day), new LocalDateTime(), new LocalDateTime(day.AddHours(2)), new LocalDateTime(), new LocalDateTime(day.AddHours(1)) };
             // The security history orders its rows by descending LocalDateTime.
             var order = times.OrderByDescending(t => t).Select(t => t.Time);
-            Assert.Equal(new DateTime?[] { day.AddHours(2), day.AddHours(1), day, null }, order);
+            Assert.Equal(new DateTime?[] { day.AddHours(2), day.AddHours(1), day, null, null }, order);
+            Assert.Equal(0, times[1].CompareTo(times[3]));
+            Assert.Equal(0, times[1].CompareTo(times[1]));
         }
 
         /// <summary>

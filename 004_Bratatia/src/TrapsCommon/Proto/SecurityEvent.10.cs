@@ -29,7 +29,7 @@ public sealed partial class SecurityEvent : pb::IMessage<SecurityEvent>
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
       public static pbr::MessageDescriptor Descriptor {
-        get { return global::TrapsCommon.Proto.SecurityEvent.Descriptor.NestedTypes[global::TrapsCommon.Proto.SecurityEvent.MachineNameFieldNumber]; }
+        get { return global::TrapsCommon.Proto.SecurityEvent.Descriptor.NestedTypes[15]; }
       }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -721,7 +721,7 @@ public sealed partial class SecurityEvent : pb::IMessage<SecurityEvent>
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
       public static pbr::MessageDescriptor Descriptor {
-        get { return global::TrapsCommon.Proto.SecurityEvent.Descriptor.NestedTypes[global::TrapsCommon.Proto.SecurityEvent.OSNameFieldNumber]; }
+        get { return global::TrapsCommon.Proto.SecurityEvent.Descriptor.NestedTypes[16]; }
       }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -772,7 +772,7 @@ namespace TrapsCommon.Proto {
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::TrapsCommon.Proto.SecurityEvent.Descriptor.NestedTypes[global::TrapsCommon.Proto.SecurityEvent.IpFieldNumber]; }
+          get { return global::TrapsCommon.Proto.SecurityEvent.Descriptor.NestedTypes[21]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -274,7 +274,7 @@ namespace TrapsCommon.Proto {
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::TrapsCommon.Proto.SecurityEvent.Descriptor.NestedTypes[global::TrapsCommon.Proto.SecurityEvent.Sha256FieldNumber]; }
+          get { return global::TrapsCommon.Proto.SecurityEvent.Descriptor.NestedTypes[11]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -494,7 +494,7 @@ namespace TrapsCommon.Proto {
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::TrapsCommon.Proto.SecurityEvent.Descriptor.NestedTypes[TargetProcessFieldNumber]; }
+          get { return global::TrapsCommon.Proto.SecurityEvent.Descriptor.NestedTypes[13]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -774,7 +774,7 @@ namespace TrapsCommon.Proto {
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::TrapsCommon.Proto.SecurityEvent.Descriptor.NestedTypes[UserFieldNumber]; }
+          get { return global::TrapsCommon.Proto.SecurityEvent.Descriptor.NestedTypes[14]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

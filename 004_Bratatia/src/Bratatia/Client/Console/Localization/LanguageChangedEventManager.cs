@@ -7,16 +7,23 @@ namespace Bratatia.Client.Console.Localization
     {
         /// <summary>
         /// Handlers are held strongly in one static event shared by every source, so each must be
-        /// removed with RemoveHandler.
+        /// removed with RemoveHandler. Each one also registers KeepListening for the source, so the
+        /// manager listens to it while a handler is there, with or without weak listeners.
         /// </summary>
         public static void AddHandler(TranslationManager source, EventHandler handler)
         {
             _handlers += handler;
+            CurrentManager.ProtectedAddHandler(source, (EventHandler)KeepListening);
         }
 
         public static void RemoveHandler(TranslationManager source, EventHandler handler)
         {
             _handlers -= handler;
+            CurrentManager.ProtectedRemoveHandler(source, (EventHandler)KeepListening);
+        }
+
+        private static void KeepListening(object sender, EventArgs e)
+        {
         }
 
         public static void AddListener(TranslationManager source, IWeakEventListener listener)

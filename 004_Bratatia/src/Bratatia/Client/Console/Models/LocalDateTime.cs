@@ -31,8 +31,8 @@ namespace Bratatia.Client.Console.Models
 
         public int CompareTo(object obj)
         {
-            // An unset time sorts before any other value.
-            if (Time == null) return -1;
+            // An unset time sorts before any other value and equals another unset one.
+            if (Time == null) return ((LocalDateTime)obj).Time == null ? 0 : -1;
 
             return Time.Value.CompareTo(((LocalDateTime)obj).Time);
         }

@@ -59,8 +59,9 @@ namespace Bratatia.Client.Console.Models
             if (!CyNativeInterfaces.CyCreateScanSession(5700000u, filesArray, (uint)filesArray.Length, foldersArray, (uint)foldersArray.Length, null, 0,
                 1u, out sessionHandle))
             {
-                Log.Error("Failed to create scan session " + Marshal.GetLastWin32Error());
-                throw new Win32Exception(Marshal.GetLastWin32Error(), "CyCreateScanSession failed");
+                int error = Marshal.GetLastWin32Error();
+                Log.Error("Failed to create scan session " + error);
+                throw new Win32Exception(error, "CyCreateScanSession failed");
             }
             return new NativeScanSession(sessionHandle);
         }

@@ -78,14 +78,12 @@ namespace Bratatia.Client.Console.Utils
                     // once every _updateSeconds one-second sleeps, e.g. with 5 at counts 0, 5, 10.
                     // The action's own run time is not counted. A zero value throws
                     // DivideByZeroException, which is logged and ends the loop.
-                    if (seconds++%_updateSeconds != 0)
-                    {
-                        Thread.Sleep(1000);
-                    }
-                    else
+                    if (seconds++%_updateSeconds == 0)
                     {
                         _doWork.Invoke();
                     }
+
+                    Thread.Sleep(1000);
                 }
             }
             catch (Exception ex)
@@ -189,7 +187,11 @@ namespace Bratatia.Client.Console.Utils
         public object Convert(object[] values, Type targetType, object parameter, CultureInfo culture)
         {
             // Index 1 is the mode and the last element is the no-Cortex flag. The device at index
-            // 0 is never read.
+            // 0 is never read. While bindings are set up, either may still be unset: no text yet.
+            if (!(values[1] is RemediationMode) || !(values.Last() is bool))
+            {
+                return string.Empty;
+            }
             var remediationMode = (RemediationMode) values[1];
             var noCortex = (bool) values.Last();
             var fileName = string.Empty;
@@ -233,13 +235,13 @@ namespace Bratatia.Client.Console.Utils
                                        global::Bratatia.Client.Console.Properties.Resources.RestoreFailedTitle);
 
 	                case RemediationMode.NetworkTrafficDisabled:
-						    // With four values, index 3 (the error slot) is shown verbatim. A null
-						    // there throws NullReferenceException.
-						    return newValues.Length == 4 ? newValues[3].ToString() : global::Bratatia.Client.Console.Properties.Resources.NetworkTrafficDisabled;
+						    // With four values, index 3 (the error slot) is shown verbatim unless it
+						    // is null.
+						    return newValues.Length == 4 && newValues[3] != null ? newValues[3].ToString() : global::Bratatia.Client.Console.Properties.Resources.NetworkTrafficDisabled;
 	                case RemediationMode.NetworkTrafficEnabled:
-						    return newValues.Length == 4 ? newValues[3].ToString() : global::Bratatia.Client.Console.Properties.Resources.NetworkTrafficEnabled;
+						    return newValues.Length == 4 && newValues[3] != null ? newValues[3].ToString() : global::Bratatia.Client.Console.Properties.Resources.NetworkTrafficEnabled;
 	                case RemediationMode.NetworkTrafficBlocked:
-						    return newValues.Length == 4 ? newValues[3].ToString() : global::Bratatia.Client.Console.Properties.Resources.NetworkTrafficBlocked;
+						    return newValues.Length == 4 && newValues[3] != null ? newValues[3].ToString() : global::Bratatia.Client.Console.Properties.Resources.NetworkTrafficBlocked;
 
                     case RemediationMode.DeleteFailed:
                         return GetText(fileName, global::Bratatia.Client.Console.Properties.Resources.DeleteFailed,
@@ -274,11 +276,11 @@ namespace Bratatia.Client.Console.Utils
                                        global::Bratatia.Client.Console.Properties.Resources.RestoreFailedTitleNoCortex);
 
 	                case RemediationMode.NetworkTrafficDisabled:
-						return newValues.Length == 4 ? newValues[3].ToString() : global::Bratatia.Client.Console.Properties.Resources.NetworkTrafficDisabledNoCortex;
+						return newValues.Length == 4 && newValues[3] != null ? newValues[3].ToString() : global::Bratatia.Client.Console.Properties.Resources.NetworkTrafficDisabledNoCortex;
 	                case RemediationMode.NetworkTrafficEnabled:
-						return newValues.Length == 4 ? newValues[3].ToString() : global::Bratatia.Client.Console.Properties.Resources.NetworkTrafficEnabledNoCortex;
+						return newValues.Length == 4 && newValues[3] != null ? newValues[3].ToString() : global::Bratatia.Client.Console.Properties.Resources.NetworkTrafficEnabledNoCortex;
 	                case RemediationMode.NetworkTrafficBlocked:
-						return newValues.Length == 4 ? newValues[3].ToString() : global::Bratatia.Client.Console.Properties.Resources.NetworkTrafficBlockedNoCortex;
+						return newValues.Length == 4 && newValues[3] != null ? newValues[3].ToString() : global::Bratatia.Client.Console.Properties.Resources.NetworkTrafficBlockedNoCortex;
 
                     case RemediationMode.DeleteFailed:
                         return GetText(fileName, global::Bratatia.Client.Console.Properties.Resources.DeleteFailed,

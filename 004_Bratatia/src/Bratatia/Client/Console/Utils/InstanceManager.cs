@@ -112,10 +112,16 @@ namespace Bratatia.Client.Console.Utils
                     if (_mutex != null)
                     {
                         // ReleaseMutex throws if this thread does not own the mutex, for example
-                        // when WaitOne returned false. The catch then leaves _mutex set.
-                        _mutex.ReleaseMutex();
-                        _mutex.Close();
-                        _mutex = null;
+                        // when WaitOne returned false. The handle is closed and dropped anyway.
+                        try
+                        {
+                            _mutex.ReleaseMutex();
+                        }
+                        finally
+                        {
+                            _mutex.Close();
+                            _mutex = null;
+                        }
                     }
                 }
                 catch (Exception e)

@@ -21,9 +21,10 @@ namespace Bratatia.Client.Console.Utils
             else if (values.Length == 2)
             {
                 adminName = values[0] == null ? string.Empty : values[0].ToString();
-                // A non-null second value that is not a LiveTerminalMode throws
-                // InvalidCastException. For any other mode, only the admin name is returned.
-                mode = (LiveTerminalMode)values[1];
+                // A second value that is not a LiveTerminalMode, such as the unset value while
+                // bindings are set up, counts as Unknown. For any other mode, only the admin name
+                // is returned.
+                mode = values[1] as LiveTerminalMode? ?? LiveTerminalMode.Unknown;
             }
 
             switch (mode)

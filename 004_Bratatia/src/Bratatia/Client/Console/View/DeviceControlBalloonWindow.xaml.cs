@@ -57,12 +57,12 @@ namespace Bratatia.Client.Console.View
             }));
 
             // The balloon closes itself after 10000 ms (10 s). System.Timers raises Elapsed on a
-            // pool thread, so CloseBalloon must marshal to the UI.
+            // pool thread, so it hands over to the UI thread, where a click may have closed it first.
             _closingTimer = new Timer();
             _closingTimer.Interval = 10000;
             _closingTimer.Elapsed += new ElapsedEventHandler((object sender, ElapsedEventArgs e) =>
             {
-                CloseBalloon();
+                Dispatcher.Invoke(new Action(() => { if (_closingTimer != null) CloseBalloon(); }));
             });
             _closingTimer.Start();
 
@@ -73,7 +73,7 @@ namespace Bratatia.Client.Console.View
         }
 
         /// <summary>
-        /// May run from either the timer thread or a button click. The timer is dropped first so it
+        /// Runs on the UI thread, from the timer or a button click. The timer is dropped first so it
         /// cannot fire a second close.
         /// </summary>
         private void CloseBalloon()
@@ -91,8 +91,7 @@ namespace Bratatia.Client.Console.View
                 animation.Completed += (s, _) => Close();
                 BeginAnimation(OpacityProperty, animation);
             }));
-            // Invoke blocks the timer thread until the manager has cleared its busy flag and
-            // checked for shutdown.
+            // The manager clears its busy flag and checks for shutdown before this returns.
             Application.Current.Dispatcher.Invoke(new Action(() => { _gui.DeviceControlPopupClosed(); }));
         }
 

@@ -216,6 +216,13 @@ namespace Bratatia.Client.Console.View
             }
             else if (persistent_cmd.Equals("persistent-start"))
             {
+                if (GetIsPopUpShown())
+                {
+                    Log.Info("Drop persistent remediation pop-up window request since pop-up window is already displayed to a user");
+
+                    return;
+                }
+
                 // Set flag to true
                 SetIsPopUpShown(true);
 
@@ -256,8 +263,8 @@ namespace Bratatia.Client.Console.View
         }
 
         /// <summary>
-        /// The filename argument also carries persistent commands. These bypass the busy check so a
-        /// stop can reach a balloon that is already showing.
+        /// The filename argument also carries persistent commands. These bypass the busy check here
+        /// so a stop can reach a balloon that is already showing; a start is dropped while one shows.
         /// </summary>
         public void ShowRemediationBalloon(RemediationMode mode,
                                            QurantineNotSupportedStatus status,

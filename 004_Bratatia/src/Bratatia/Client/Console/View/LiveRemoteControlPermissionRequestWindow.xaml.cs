@@ -77,17 +77,19 @@ namespace Bratatia.Client.Console.View
             // Start auto-closing timer
             _closingTimer = new System.Timers.Timer();
             _closingTimer.Interval = 60 * 1000; // Wait 60 seconds before fade-out
-            // Elapsed runs on a thread-pool thread, not the UI thread. If the user has not
-            // answered within 60 seconds, Timeout is reported for the job.
-            _closingTimer.Elapsed += (s, e) =>
+            // Elapsed runs on a thread-pool thread and hands over to the UI thread, where the
+            // buttons run. If the user has not answered within 60 seconds, Timeout is reported for
+            // the job; an answer given first has already dropped the timer.
+            _closingTimer.Elapsed += (s, e) => Dispatcher.Invoke(new Action(() =>
             {
+                if (_closingTimer == null) return;
                 var notification = new LiveTerminalRequestArgs { Answer     = UserChoice.Unknown };
                 notification.JobId = _job_id;
                 notification.Answer = UserChoice.Timeout;
                 _gui.ReportLiveTerminalUserApproval(notification);
 
                 CloseBalloon();
-            };
+            }));
             _closingTimer.Start();
 
             // Display with fade-in animation

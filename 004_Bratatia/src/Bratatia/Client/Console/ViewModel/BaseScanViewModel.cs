@@ -52,11 +52,17 @@ namespace Bratatia.Client.Console.ViewModel
         abstract public bool Abortable { get; }
 
         /// <summary>
-        /// Each call subscribes to the new session, but handlers on a previous session are not
-        /// removed, so events from both still arrive.
+        /// Each call subscribes to the new session after removing the handlers from the previous
+        /// one, so only the new session's events arrive.
         /// </summary>
         protected virtual void AttachToSession(IScanSession session)
         {
+            if (_session != null)
+            {
+                _session.OnScanStarted -= OnScanSessionStarted;
+                _session.OnScanCompleted -= OnScanSessionCompleted;
+                _session.OnProgressUpdated -= OnScanSessionProgressUpdated;
+            }
             _session = session;
             _session.OnScanStarted += OnScanSessionStarted;
             _session.OnScanCompleted += OnScanSessionCompleted;

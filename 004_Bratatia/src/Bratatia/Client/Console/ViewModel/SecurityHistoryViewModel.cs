@@ -49,6 +49,13 @@ namespace Bratatia.Client.Console.ViewModel
                 {
                     _service.OnConnected += OnConnected;
                     _service.OnShowPrevention += OnNewSecurityEvent;
+                    // Subscribed after Cleanup already unsubscribed: the worker unsubscribes.
+                    if (_cleanedUp)
+                    {
+                        _service.OnConnected -= OnConnected;
+                        _service.OnShowPrevention -= OnNewSecurityEvent;
+                        return;
+                    }
                     // Called directly so the list fills even when the service was already
                     // connected before the handler was attached.
                     OnConnected(null, null);
@@ -63,9 +70,9 @@ namespace Bratatia.Client.Console.ViewModel
             // for language change: unregistering event handler from class level weak event manager 
             LanguageChangedEventManager.RemoveHandler(TranslationManager.Instance, OnLanguageChange);
 
-            // Waits for the worker so the unsubscribes below run after it has subscribed.
-            // Otherwise the handlers could be attached after they were removed.
-            _worker.Join();
+            // The worker is not joined: it may wait for this (UI) thread in Dispatcher.Invoke. If it
+            // subscribes after the unsubscribes below, it sees the flag and unsubscribes itself.
+            _cleanedUp = true;
             _service.OnConnected -= OnConnected;
             _service.OnShowPrevention -= OnNewSecurityEvent;
             base.Cleanup();
@@ -193,7 +200,7 @@ namespace Bratatia.Client.Console.ViewModel
                 return securityEvent.SourceProcess.Name;
             }
 
-            if (antiMalwareStatuses.Contains(securityEvent.CyStatus) && securityEvent.Parameters.Length > 0)
+            if (antiMalwareStatuses.Contains(securityEvent.CyStatus) && securityEvent.Parameters != null && securityEvent.Parameters.Length > 0)
             {
                 return Path.GetFileName(securityEvent.Parameters[0]);
             }
@@ -378,10 +385,13 @@ namespace Bratatia.Client.Console.ViewModel
         private void OnNewSecurityEvent(object sender, PreventionData e)
         {
             // The event is pushed into a copy, so the bound list is replaced as a whole rather
-            // than changed from a service thread.
-            var col = new ObservableCollection<SecurityHistoryModel>(SecurityHistoryList);
-            PushSecurityEvent(e.Event, col);
-            ReloadSecurityEvents(col);
+            // than changed from a service thread. The lock keeps a reload from running meanwhile.
+            lock (_lock)
+            {
+                var col = new ObservableCollection<SecurityHistoryModel>(SecurityHistoryList);
+                PushSecurityEvent(e.Event, col);
+                ReloadSecurityEvents(col);
+            }
         }
 
         private void ReloadSecurityEvents()
@@ -488,6 +498,7 @@ namespace Bratatia.Client.Console.ViewModel
         private SecurityHistoryModel _selectedItem;
         private string _selectedDetails;
         private Thread _worker;
+        private volatile bool _cleanedUp;
         #endregion
     }
 }

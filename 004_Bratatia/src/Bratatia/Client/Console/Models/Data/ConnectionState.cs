@@ -16,7 +16,7 @@ namespace Bratatia.Client.Console.Models.Data
 
         public bool Equals(ConnectionState o)
         {
-            return o != null && State.Equals(o.State) && ServerName.Equals(o.ServerName) && UpdateTime.Equals(o.UpdateTime) && AgentLocation.Equals(o.AgentLocation);
+            return o != null && State.Equals(o.State) && string.Equals(ServerName, o.ServerName) && UpdateTime.Equals(o.UpdateTime) && AgentLocation.Equals(o.AgentLocation);
         }
 
         /// <summary>

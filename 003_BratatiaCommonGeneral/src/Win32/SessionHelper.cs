@@ -109,6 +109,7 @@ namespace Bratatia.Common.General.Win32
 
         private struct StartupInfo
         {
+            public int Cb;
             public readonly string Reserved;
             public readonly string Desktop;
             public readonly string Title;
@@ -126,7 +127,6 @@ namespace Bratatia.Common.General.Win32
             public readonly IntPtr StandardInput;
             public readonly IntPtr StandardOutput;
             public readonly IntPtr StandardError;
-            public int Cb;
         }
 
         public static Process Start(int sessionId, string applicationName, string commandLine)

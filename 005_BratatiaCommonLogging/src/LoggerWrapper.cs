@@ -696,9 +696,11 @@ namespace Bratatia.Common.Logging
         {
             info.Properties.Add(CategoryKey, category);
 
-            if (SetAdditionalPropertiesAction != null)
+            // Read once, so a hook cleared by another thread meanwhile is not called as null.
+            var setAdditionalProperties = SetAdditionalPropertiesAction;
+            if (setAdditionalProperties != null)
             {
-                SetAdditionalPropertiesAction(info.Properties);
+                setAdditionalProperties(info.Properties);
             }
             // Writes the event built here rather than calling the level methods, so the level,
             // exception and properties set above are kept together.

@@ -16,9 +16,11 @@ namespace Bratatia.Common.Interfaces.Registry
             using (var registryKey = GetRegistryKey(space))
             {
                 // Checking first makes a missing or empty path a silent no-op, since
-                // DeleteSubKeyTree throws on a missing key.
-                if (!string.IsNullOrEmpty(path) && registryKey.OpenSubKey(path) != null)
+                // DeleteSubKeyTree throws on a missing key. The key opened to check is closed.
+                var subKey = string.IsNullOrEmpty(path) ? null : registryKey.OpenSubKey(path);
+                if (subKey != null)
                 {
+                    subKey.Dispose();
                     registryKey.DeleteSubKeyTree(path);
                 }
             }

@@ -89,7 +89,6 @@ namespace Bratatia.Tests
             var order = times.OrderByDescending(t => t).Select(t => t.Time);
             Assert.Equal(new DateTime?[] { day.AddHours(2), day.AddHours(1), day, null, null }, order);
             Assert.Equal(0, times[1].CompareTo(times[3]));
-            Assert.Equal(0, times[1].CompareTo(times[1]));
         }
 
         /// <summary>

@@ -21,8 +21,8 @@ namespace Bratatia.Common.Interfaces.Registry
 
         public override bool Equals(object obj)
         {
-            return obj is RegistryItem && (obj as RegistryItem).Name == this.Name &&
-                   object.Equals((obj as RegistryItem).Value, this.Value) && (obj as RegistryItem).Type == this.Type;
+            return obj is RegistryItem item && item.Name == this.Name &&
+                   object.Equals(item.Value, this.Value) && item.Type == this.Type;
         }
 
         public override int GetHashCode()

@@ -129,7 +129,7 @@ namespace Bratatia.Common.Interfaces.Registry
                 case RegistryValueKind.Binary:
                     // A byte array is written as is; any other value is read as Base64 text, e.g.
                     // "AQI=" gives bytes 1 and 2, and bad text throws FormatException.
-                    return value.GetType().Name.ToLower() == "byte[]" ? value : Convert.FromBase64String(value.ToString());
+                    return value is byte[] ? value : Convert.FromBase64String(value.ToString());
                 default:
                     throw new ArgumentOutOfRangeException("type");
             }

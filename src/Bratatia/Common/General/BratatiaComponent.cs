@@ -10,7 +10,7 @@ namespace Bratatia.Common.General
     /// number at the end. Each member carries three attributes: the display name, the legacy
     /// identifier and the category used to group modules. A new member should carry all three.
     /// </summary>
-    [EnumLookupAttribute]
+    [EnumLookup]
     public enum BratatiaComponent
     {
         /// <summary>

@@ -42,22 +42,20 @@ namespace Bratatia.Common.General
             FileInfo[] files = dirInfo.GetFiles();
             foreach (FileInfo file in files)
             {
-                string tempPath = Path.Combine(destPath, file.Name);
-                file.CopyTo(tempPath, false);
+                file.CopyTo(Path.Combine(destPath, file.Name), false);
             }
 
             DirectoryInfo[] dirs = dirInfo.GetDirectories();
             foreach (DirectoryInfo subdir in dirs)
             {
-                string tempPath = Path.Combine(destPath, subdir.Name);
-                CopyPath(subdir.FullName, tempPath);
+                CopyPath(subdir.FullName, Path.Combine(destPath, subdir.Name));
             }
         }
 
-        public static string CreateTempDirectory(string directorySuffix)
+        public static string CreateTempDirectory(string directoryPrefix)
         {
             string path;
-            var tempPath = Path.Combine(Path.GetTempPath(), directorySuffix);
+            var tempPath = Path.Combine(Path.GetTempPath(), directoryPrefix);
 
             do
             {

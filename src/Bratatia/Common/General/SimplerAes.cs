@@ -18,10 +18,10 @@ namespace Bratatia.Common.General
 
         public SimplerAes()
         {
-            using (var rm = new AesCryptoServiceProvider())
+            using (var aes = new AesCryptoServiceProvider())
             {
-                _encryptor = rm.CreateEncryptor(Key, Vector);
-                _decryptor = rm.CreateDecryptor(Key, Vector);
+                _encryptor = aes.CreateEncryptor(Key, Vector);
+                _decryptor = aes.CreateDecryptor(Key, Vector);
             }
 
             _encoder = new UTF8Encoding();

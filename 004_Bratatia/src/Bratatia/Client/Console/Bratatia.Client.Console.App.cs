@@ -95,7 +95,7 @@ namespace Bratatia.Client.Console
             }
         }
         
-        private bool IsPersistentMessageCommad(string[] args)
+        private bool IsPersistentMessageCommand(string[] args)
         {
             // Exactly five arguments, with the marker at index 3, count as a persistent message
             // command. Any other count is rejected without reading args[3].
@@ -175,7 +175,7 @@ namespace Bratatia.Client.Console
                 return DoDlpStartup(commandArgs, e);
             }
 
-            if (IsPersistentMessageCommad(commandArgs))
+            if (IsPersistentMessageCommand(commandArgs))
             {
                 Log.Info("Persistent message command detected in the arguments. Executing persistent message flow");
                 return DoPersistentMessageStartup(commandArgs, e);
@@ -263,7 +263,7 @@ namespace Bratatia.Client.Console
                                 throw new Exception("Expected 4 arguments for 'remediation' command.");
                             }
 
-                            QurantineNotSupportedStatus reason = (QurantineNotSupportedStatus)Int32.Parse(commandArgs[2]);
+                            QuarantineNotSupportedStatus reason = (QuarantineNotSupportedStatus)Int32.Parse(commandArgs[2]);
                             string reasonParam1 = commandArgs[3];
                             string reasonParam2 = commandArgs[4];
 
@@ -537,7 +537,7 @@ namespace Bratatia.Client.Console
                     // Text command with arguments separated by '#'. For example,
                     // "devicecontrol#text#policy" gives three arguments. The text is trimmed
                     // first, and an empty text gives null.
-                    case 256:
+                    case InstanceManager.DwData_CommandArgs:
                         string message = Marshal.PtrToStringUni(copydata.LpData).Trim();
                         Log.Info("Received from other instance: {0}", message);
                         

@@ -603,7 +603,7 @@ namespace Bratatia.Client.Console
                     }
 
                     var reply = Serializer.Deserialize<GetLastCheckinTimeReply>(dataReceived);
-                    var ct = Modifier.FromProtobuf(reply);
+                    var checkinTime = Modifier.FromProtobuf(reply);
 
                     // A zero epoch timestamp is treated as no check-in yet. The conversion above
                     // has already run, and its result is discarded here.
@@ -613,9 +613,9 @@ namespace Bratatia.Client.Console
                         Log.Trace("Response GetLastCheckinTime got 0 timestamp and is ignored.");
                         return null;
                     }
-                    Log.Trace("Response GetLastCheckinTime: Time:{0} {1}.", ct.Time.ToLongDateString(), ct.Time.ToLongTimeString());
+                    Log.Trace("Response GetLastCheckinTime: Time:{0} {1}.", checkinTime.Time.ToLongDateString(), checkinTime.Time.ToLongTimeString());
 
-                    return ct;
+                    return checkinTime;
                 }
             }
             catch (Exception e)

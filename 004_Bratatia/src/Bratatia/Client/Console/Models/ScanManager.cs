@@ -72,7 +72,7 @@ namespace Bratatia.Client.Console.Models
         {
             _lock = new object();
             // Runs SystemScanRefreshCheck about every 5 seconds for the lifetime of the manager.
-            _systemScanCheckWorker = new MonitoredBackgroundWorker(_systemScanCheckUpdateSeconds, new Action(SystemScanRefreshCheck));
+            _systemScanCheckWorker = new MonitoredBackgroundWorker(_systemScanCheckUpdateSeconds, SystemScanRefreshCheck);
             _isDisposed = false;
         }
 
@@ -222,7 +222,7 @@ namespace Bratatia.Client.Console.Models
         /// <returns>Boolean value indicating if the message was handled sucessfully</returns>
         public bool HandleScanCommand(string XmlMessage)
         {
-            return ScanMessagerFactory.CreateScanMessage(XmlMessage).Handle();
+            return ScanMessageFactory.CreateScanMessage(XmlMessage).Handle();
         }
 
         /// <summary>
@@ -289,10 +289,10 @@ namespace Bratatia.Client.Console.Models
             }
         }
 
-        private void OnScanSessionCompleted(object sender, ScanCompleteEventArgs state)
+        private void OnScanSessionCompleted(object sender, ScanCompleteEventArgs e)
         {
             // Clears whichever slot holds the completed session.
-            AbandonScanSession(state.session);
+            AbandonScanSession(e.session);
         }
     }
 }

@@ -74,7 +74,6 @@ namespace Bratatia.Client.Console.Models
 
             // Initialize progress polling.
             BackgroundWorker pollProgressWorker = new BackgroundWorker();
-            pollProgressWorker = new BackgroundWorker();
             pollProgressWorker.DoWork += ProgressPollingThread;
             pollProgressWorker.WorkerSupportsCancellation = true;
             // The worker is referenced only weakly. StopAsync, Stop and isAlive treat a collected
@@ -269,10 +268,10 @@ namespace Bratatia.Client.Console.Models
                         progress = _session.GetProgress();
                         startTime = progress.StartTime;
                     }
-                    catch (Win32Exception e1)
+                    catch (Win32Exception ex)
                     {
                         // ERROR_NOT_FOUND == 1168
-                        if (e1.NativeErrorCode != 1168 || !IsSystemScan)
+                        if (ex.NativeErrorCode != 1168 || !IsSystemScan)
                         {
                             throw;
                         }
@@ -317,10 +316,10 @@ namespace Bratatia.Client.Console.Models
                         }
                     }
                     // ERROR_NOT_FOUND == 1168
-                    catch (Win32Exception e1)
+                    catch (Win32Exception ex)
                     {
                         // A system scan that disappears counts as a normal end, with returnCode 0.
-                        if (e1.NativeErrorCode == 1168 && IsSystemScan)
+                        if (ex.NativeErrorCode == 1168 && IsSystemScan)
                         {
                             break;
                         }

@@ -320,9 +320,9 @@ namespace Bratatia.Client.Console.Utils
         }
     }
 
-    internal class ScanMessagerFactory
+    internal class ScanMessageFactory
     {
-        private ScanMessagerFactory(string XmlMessage)
+        private ScanMessageFactory(string XmlMessage)
         {
         }
 

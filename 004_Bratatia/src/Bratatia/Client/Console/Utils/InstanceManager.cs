@@ -9,7 +9,7 @@ namespace Bratatia.Client.Console.Utils
     public static class InstanceManager
     {
         public const String CMD_Scan = "scan";
-        private const int DwData_CommandArgs = 256;
+        internal const int DwData_CommandArgs = 256;
         private static readonly Logger Log = LogManager.GetCurrentClassLogger();
         private static readonly String ConsoleWindowName = "Cortex XDR";
         // MainWindow takes this title instead when the neutral branding is set.

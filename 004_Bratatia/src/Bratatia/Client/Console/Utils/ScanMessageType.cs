@@ -1,7 +1,7 @@
 namespace Bratatia.Client.Console.Utils
 {
     /// <summary>
-    /// The values index the command paths of ScanMessagerFactory; ScanCommandMax ends the list.
+    /// The values index the command paths of ScanMessageFactory; ScanCommandMax ends the list.
     /// </summary>
     public enum ScanMessageType
     {

@@ -13,7 +13,7 @@ namespace Bratatia.Client.Console.View
     {
         private readonly GuiManager _gui;
         private DlpAlertWindowViewModel _dlpAlertWindowViewModel;
-        private DlpCommon.UserInteractionResponse user_reponse = new DlpCommon.UserInteractionResponse();
+        private DlpCommon.UserInteractionResponse _userResponse = new DlpCommon.UserInteractionResponse();
         private string _alertid = "";
         private Service _service;
 

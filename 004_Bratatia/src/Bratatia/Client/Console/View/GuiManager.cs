@@ -170,7 +170,7 @@ namespace Bratatia.Client.Console.View
                         var handle = EnsureHandle(_mainWindow);
                         // Listeners get the HWND before the window is first shown. This and the
                         // other direct raises throw if nobody has subscribed.
-                        OnMainWindowInitialized(this, new WindowInitializedArgs { Handle = HwndSource.FromHwnd((IntPtr)handle) });
+                        OnMainWindowInitialized(this, new WindowInitializedArgs { Handle = HwndSource.FromHwnd(handle) });
                     }
                     _mainWindow.Show();
                     // Show() alone does not restore a minimized window, so the state is reset
@@ -194,11 +194,11 @@ namespace Bratatia.Client.Console.View
         /// and ignored. The check is case-sensitive, and a null command throws.
         /// </summary>
         public void ProcessPersistentRemediationMessage(RemediationMode mode, 
-                                                        QurantineNotSupportedStatus status, 
+                                                        QuarantineNotSupportedStatus status, 
                                                         string persistent_cmd, 
                                                         string error)
         {
-            if (persistent_cmd.Equals("persistent-stop"))
+            if (persistent_cmd.Equals(PersistentMessageUtils.kPersistentMsgStop))
             {
                 if (_popupWindow is null)
                 {
@@ -214,7 +214,7 @@ namespace Bratatia.Client.Console.View
                 _popupWindow.CloseBalloon();
                 return;
             }
-            else if (persistent_cmd.Equals("persistent-start"))
+            else if (persistent_cmd.Equals(PersistentMessageUtils.kPersistentMsgStart))
             {
                 if (GetIsPopUpShown())
                 {
@@ -240,7 +240,7 @@ namespace Bratatia.Client.Console.View
                         var handle = EnsureHandle(_popupWindow);
                         Log.Info("Successfully retrieved persistent popup window handle");
 
-                        OnMainWindowInitialized(this, new WindowInitializedArgs { Handle = HwndSource.FromHwnd((IntPtr)handle) });
+                        OnMainWindowInitialized(this, new WindowInitializedArgs { Handle = HwndSource.FromHwnd(handle) });
 
                         _popupWindow.Show();
                     }
@@ -267,7 +267,7 @@ namespace Bratatia.Client.Console.View
         /// so a stop can reach a balloon that is already showing; a start is dropped while one shows.
         /// </summary>
         public void ShowRemediationBalloon(RemediationMode mode,
-                                           QurantineNotSupportedStatus status,
+                                           QuarantineNotSupportedStatus status,
                                            string filename,
                                            string error)
         {
@@ -517,7 +517,7 @@ namespace Bratatia.Client.Console.View
                     _dlpAlertWindow.Title = DlpPopupTitle;
                     var handle = EnsureHandle(_dlpAlertWindow);
                     Log.Info("Successfully retrieved DLP window handle");
-                    OnMainWindowInitialized(this, new WindowInitializedArgs { Handle = HwndSource.FromHwnd((IntPtr)handle) });
+                    OnMainWindowInitialized(this, new WindowInitializedArgs { Handle = HwndSource.FromHwnd(handle) });
                     _dlpAlertWindow.Show();
                 }
                 catch (Exception e)
@@ -585,7 +585,7 @@ namespace Bratatia.Client.Console.View
                     _notificationPopupWindow = new NotificationPopupWindow(this, viewModel);
                     var handle = EnsureHandle(_notificationPopupWindow);
                     Log.Info("Successfully retrieved notification popup window handle");
-                    OnMainWindowInitialized(this, new WindowInitializedArgs { Handle = HwndSource.FromHwnd((IntPtr)handle) });
+                    OnMainWindowInitialized(this, new WindowInitializedArgs { Handle = HwndSource.FromHwnd(handle) });
                     _notificationPopupWindow.Show();
                     _activePopup = popupContext;
                 }

@@ -30,7 +30,7 @@ namespace Bratatia.Client.Console.View
         /// A persistent popup gets no auto-close timer and is hidden from the taskbar. Only this
         /// constructor sets the shared persistent title.
         /// </summary>
-        public RemediationBalloonWindow(GuiManager gui, RemediationMode mode, QurantineNotSupportedStatus status, string filename, string error, Service service, bool persistent = false) : this(gui)
+        public RemediationBalloonWindow(GuiManager gui, RemediationMode mode, QuarantineNotSupportedStatus status, string filename, string error, Service service, bool persistent = false) : this(gui)
         {
             _service = service;
             

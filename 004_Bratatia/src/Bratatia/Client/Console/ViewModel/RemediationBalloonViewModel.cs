@@ -22,16 +22,16 @@ namespace Bratatia.Client.Console.ViewModel
         /// Maps each quarantine refusal reason to its localized message; only these four statuses
         /// have an entry.
         /// </summary>
-        private readonly IDictionary<QurantineNotSupportedStatus, string> _errorMapping =
-            new Dictionary<QurantineNotSupportedStatus, string>
+        private readonly IDictionary<QuarantineNotSupportedStatus, string> _errorMapping =
+            new Dictionary<QuarantineNotSupportedStatus, string>
             {
-                {QurantineNotSupportedStatus.BiggerThanQuota, Resources.QuarantineFolderFull},
-                {QurantineNotSupportedStatus.EfsEncryptedFile, Resources.QuarantineEfsEncrypted},
-                {QurantineNotSupportedStatus.NetworkPath, Resources.QuarantineNetworkFolder},
-                {QurantineNotSupportedStatus.ReadOnlyLocation, Resources.QuarantineReadOnlyLocation},
+                {QuarantineNotSupportedStatus.BiggerThanQuota, Resources.QuarantineFolderFull},
+                {QuarantineNotSupportedStatus.EfsEncryptedFile, Resources.QuarantineEfsEncrypted},
+                {QuarantineNotSupportedStatus.NetworkPath, Resources.QuarantineNetworkFolder},
+                {QuarantineNotSupportedStatus.ReadOnlyLocation, Resources.QuarantineReadOnlyLocation},
             };
 
-        public RemediationBalloonViewModel(GuiManager gui, RemediationMode mode, QurantineNotSupportedStatus status, string filename, string error, Service service) : base(gui, mode)
+        public RemediationBalloonViewModel(GuiManager gui, RemediationMode mode, QuarantineNotSupportedStatus status, string filename, string error, Service service) : base(gui, mode)
         {
             switch (mode)
             {

@@ -4,7 +4,7 @@ namespace Bratatia.Client.Console.Utils
     /// Why a file could not be quarantined. The number comes from the command line
     /// (remediation MODE REASON P1 P2), so the values must not change.
     /// </summary>
-    public enum QurantineNotSupportedStatus
+    public enum QuarantineNotSupportedStatus
     {
         BiggerThanQuota = 0,
         EfsEncryptedFile = 1,

@@ -37,7 +37,7 @@ namespace Bratatia.Client.Console.Utils
         /// Index 0 must stay English (1033), because it is the fallback when the stored locale
         /// matches no supported language.
         /// </summary>
-        private static int EngilshLcid { get { return SupportedLanguagesList[0].Lcid; } }
+        private static int EnglishLcid { get { return SupportedLanguagesList[0].Lcid; } }
 
         [DllImport("winutils.dll", CharSet = CharSet.Unicode)]
         public static extern void PanGetUILanguage([Out] StringBuilder localeName);
@@ -82,7 +82,7 @@ namespace Bratatia.Client.Console.Utils
             try
             {
                 var name = localeName.ToString();
-                int selectedLcid = EngilshLcid;
+                int selectedLcid = EnglishLcid;
 
                 foreach (SupportedLanguageInfo slangInfo in SupportedLanguagesList)
                 {

@@ -13,7 +13,7 @@ using Xunit;
 namespace Bratatia.Tests
 {
     /// <summary>
-    /// The protocol code: hand-kept generated classes, their complements and the .proto files they follow.
+    /// The protocol code: hand-kept generated classes and the .proto files they follow.
     /// </summary>
     public class ProtocolTests
     {

@@ -8,7 +8,59 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
+
+#region Designer generated code
+
 namespace FunctionEnumsRpc {
+public static class FunctionEnumsReflection {
+  #region Descriptor
+  public static pbr::FileDescriptor Descriptor {
+    get { return descriptor; }
+  }
+  private static pbr::FileDescriptor descriptor;
+
+  /// <summary>
+  /// Runs once, on first use of the class, and builds the descriptor from the embedded serialized
+  /// file descriptor.
+  /// </summary>
+  static FunctionEnumsReflection() {
+    byte[] descriptorData = global::System.Convert.FromBase64String(
+        string.Concat(
+          "ChNGdW5jdGlvbkVudW1zLnByb3RvEhBGdW5jdGlvbkVudW1zUnBjKp0CChFB",
+          "Z2VudEZ1bmN0aW9uRW51bRITCg9TSE9XX1BSRVZFTlRJT04QABIOCgpTSE9X",
+          "X1BPUFVQEAESGwoXVVBEQVRFX0NPTk5FQ1RJT05fU1RBVEUQAhIbChdVUERB",
+          "VEVfUFJPVEVDVElPTl9TVEFURRADEhwKGFVQREFURV9MQVNUX0NIRUNLSU5f",
+          "VElNRRAEEh4KGlVQREFURV9VU0VSX0FMRVJUX1NFVFRJTkdTEAUSIwofVVBE",
+          "QVRFX1VTRVJfVklTSUJJTElUWV9TRVRUSU5HUxAGEhMKD0hFQVJUQkVBVF9F",
+          "TkRFRBAHEhUKEVJFTUVESUFUSU9OX1BPUFVQEAgSGgoWVVBEQVRFX0lTT0xB",
+          "VElPTl9TVEFURRAJKvwDChJTdGF0dXNGdW5jdGlvbkVudW0SGAoUR0VUX0NP",
+          "Tk5FQ1RJT05fU1RBVEUQABIYChRHRVRfUFJPVEVDVElPTl9TVEFURRABEhkK",
+          "FUdFVF9MQVNUX0NIRUNLSU5fVElNRRACEhcKE0dFVF9TRUNVUklUWV9FVkVO",
+          "VFMQAxIPCgtDSEVDS0lOX05PVxAEEhYKElNFTkRfU1VQUE9SVF9GSUxFUxAF",
+          "EhoKFkdFTkVSQVRFX1NVUFBPUlRfRklMRVMQBhIVChFTRVRfUE9MSUNZX1NU",
+          "QVRVUxAHEhsKF0dFVF9VU0VSX0FMRVJUX1NFVFRJTkdTEAgSIAocR0VUX1VT",
+          "RVJfVklTSUJJTElUWV9TRVRUSU5HUxAJEhcKE0dFVF9JU09MQVRJT05fU1RB",
+          "VEUQChImCiJSRVBPUlRfTElWRV9URVJNSU5BTF9VU0VSX0FQUFJPVkFMEAsS",
+          "GwoXR0VUX0lOVEVSTkFMX1NUQVRJU1RJQ1MQDBIXChNHRVRfQURBUFRJVkVf",
+          "UE9MSUNZEA0SIAocR0VUX0FEQVBUSVZFX1BPTElDWV9TRVRUSU5HUxAOEiUK",
+          "IVNFVF9ETFBfVVNFUl9JTlRFUkFDVElPTl9SRVNQT05TRRAPEiMKH1NFVF9O",
+          "T1RJRklDQVRJT05fUE9QVVBfUkVTUE9OU0UQECr6AQoNUHJveHlDb21tYW5k",
+          "cxITCg9QUk9YWV9URVJNSU5BVEUQABIjCh9QUk9YWV9TVEFUVVNfUlBDX0NM",
+          "SUVOVF9DT05ORUNUEAESJgoiUFJPWFlfU1RBVFVTX1JQQ19DTElFTlRfRElT",
+          "Q09OTkVDVBACEiAKHFBST1hZX1NUQVRVU19SUENfQ0xJRU5UX0NBTEwQAxIg",
+          "ChxQUk9YWV9BR0VOVF9SUENfU0VSVkVSX1NUQVJUEAQSHwobUFJPWFlfQUdF",
+          "TlRfUlBDX1NFUlZFUl9TVE9QEAUSIgoeUFJPWFlfQUdFTlRfUlBDX1NFUlZF",
+          "Ul9PTl9DQUxMEAZiBnByb3RvMw=="));
+    // No dependencies. The three enum types must be listed in the order the enums are declared in
+    // the descriptor. No message types are generated here, hence the null entries.
+    descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+        new pbr::FileDescriptor[] { },
+        new pbr::GeneratedClrTypeInfo(new[] {typeof(global::FunctionEnumsRpc.AgentFunctionEnum), typeof(global::FunctionEnumsRpc.StatusFunctionEnum), typeof(global::FunctionEnumsRpc.ProxyCommands), }, null, null));
+  }
+  #endregion
+
+}
+
   public enum AgentFunctionEnum {
     [pbr::OriginalName("SHOW_PREVENTION")] ShowPrevention = 0,
     [pbr::OriginalName("SHOW_POPUP")] ShowPopup = 1,
@@ -55,3 +107,4 @@ namespace FunctionEnumsRpc {
 
 }
 
+#endregion Designer generated code

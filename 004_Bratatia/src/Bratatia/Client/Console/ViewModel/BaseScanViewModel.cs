@@ -200,9 +200,9 @@ namespace Bratatia.Client.Console.ViewModel
         }
 
         private void OnScanSessionProgressUpdated(object sender,
-                                                  ScanProgressEventArgs state)
+                                                  ScanProgressEventArgs e)
         {
-            UpdateProgress(state.progress);
+            UpdateProgress(e.progress);
         }
 
         public ScanStatus Status

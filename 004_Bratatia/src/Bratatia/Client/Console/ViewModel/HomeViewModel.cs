@@ -37,20 +37,16 @@ namespace Bratatia.Client.Console.ViewModel
             LanguageChangedEventManager.AddHandler(TranslationManager.Instance, OnLanguageChange);
 
             // Subscribing and the first status read run on a worker thread, so the constructor
-            // does not wait on the service. Both locks take the same monitor, which is re-entrant,
-            // so the nested lock does not deadlock.
+            // does not wait on the service.
             _worker = new Thread(delegate()
             {
                 lock (_lock)
                 {
-                    lock (_lock)
-                    {
-                        _service.OnUpdateProtectionState += OnProtectionChange;
-                        // Seeds the display with the current state, because subscribing alone only
-                        // reports later changes.
-                        OnProtectionChange(null, _service.Protection);
-                    }
-                }             
+                    _service.OnUpdateProtectionState += OnProtectionChange;
+                    // Seeds the display with the current state, because subscribing alone only
+                    // reports later changes.
+                    OnProtectionChange(null, _service.Protection);
+                }
             });
             _worker.Start();
         }

@@ -233,7 +233,7 @@ namespace Bratatia.Client.Console.ViewModel
         {
             // For this component, only a terminated target process counts as Prevent. For all
             // other components, any of terminated, blocked or quarantined counts as Prevent.
-            if ((BratatiaComponent)securityEvent.Component == BratatiaComponent.COMPONENT_WILDFIRE)
+            if (securityEvent.Component == BratatiaComponent.COMPONENT_WILDFIRE)
             {
                 if (securityEvent.TargetProcess == null)
                 {
